@@ -662,8 +662,8 @@ namespace eyeshield_3._0
         private void button_Timing_Click(object sender, EventArgs e)
         {
             string strTiming = textBox_Timing.Text;
-            // Starts as null, so a text with no kept characters leaves it null. Convert.ToSingle
-            // then returns 0, and the interval below is left as it was.
+            // Starts as null, so a text with no kept characters leaves it null, and the period is
+            // refused below.
             string strTime = null;
             // Keeps only characters with codes 46 and 48 to 58. The full-width "：" of the "周期："
             // prefix and the "小时" suffix drop out, so "周期：1.500小时" becomes "1.500". The period
@@ -676,13 +676,19 @@ namespace eyeshield_3._0
             }
             // Hours to milliseconds: 1.5 h × 3600 × 1000 = 5,400,000 ms. The "周期：1小时" set by
             // Form1_Load gives 3,600,000 ms.
-            float ftTime = Convert.ToSingle(strTime) * 3600 * 1000;
+            // A text that is no number, such as "1:30" or "1.5.2", leaves ftTime at 0.
+            float ftTime;
+            float.TryParse(strTime, out ftTime);
+            ftTime = ftTime * 3600 * 1000;
             label2.Text = ftTime.ToString();
-            // Timer.Interval rejects values below 1. A zero period therefore keeps the previous
-            // interval, which is 1000 ms from the designer unless an earlier click changed it.
+            // An empty, unreadable or zero period is refused, and no timer starts.
             if (ftTime > 0.01)
             {
                 timer_Timing.Interval = Convert.ToInt32(ftTime);
+            }
+            else
+            {
+                MessageBox.Show(this, "定时提醒的周期，要为大于0的小时数！！", "提示对话框", MessageBoxButtons.OK, MessageBoxIcon.Information); return;
             }
             // The timer is started before the flag check, so both branches leave it running. set
             // only chooses the message and whether the period box gets locked.
@@ -702,11 +708,12 @@ namespace eyeshield_3._0
             }
         }
         /// <summary>
-        /// Cancel: stops every reminder and alarm timer and unlocks the period box. The mode flags
-        /// are left untouched.
+        /// Cancel: stops every reminder and alarm timer and unlocks the period box. set goes back
+        /// to the mode it stands for, so a cancelled timing reminder can be started again.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
+            set = !timing;
             textBox_Timing.Enabled = true;
             timer_Timing.Enabled = false;
             timer_Set.Enabled = false;
@@ -804,9 +811,11 @@ namespace eyeshield_3._0
             { return; }
             else
             {
-                SoundPlayer sp = new SoundPlayer();
-                sp.SoundLocation = "shake.wav";
-                sp.Play();
+                using (SoundPlayer sp = new SoundPlayer())
+                {
+                    sp.SoundLocation = "shake.wav";
+                    sp.Play();
+                }
             }
         }
         private void timshake_Tick(object sender, EventArgs e)
@@ -890,16 +899,15 @@ namespace eyeshield_3._0
             }
         }
         /// <summary>
-        /// Registers "warn.exe" to start with Windows and reports the outcome in a message box.
+        /// Registers warn.exe to start with Windows and reports the outcome in a message box.
         /// </summary>
         static void AutoRun()
         {
             try
             {
-                string assemblyPath = "warn.exe";
-                // assemblyPath holds no backslash, so LastIndexOf returns -1 and Substring(0)
-                // keeps the whole string. Both the value name and its data are "warn.exe".
-                string exeName = assemblyPath.Substring(assemblyPath.LastIndexOf(@"\") + 1);
+                string assemblyPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
+                // The value name is the file name, "warn.exe"; its data is the program's full path.
+                string exeName = assemblyPath.Substring(assemblyPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                 // Writing under HKEY_LOCAL_MACHINE normally needs administrator rights. Any
                 // failure, including a denied open, ends in the catch and shows the error box.
                 RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
@@ -909,6 +917,7 @@ namespace eyeshield_3._0
                     key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
                 }
                 key.SetValue(exeName, assemblyPath);
+                key.Close();
                 System.Windows.Forms.MessageBox.Show("设置自启动程序操作成功！", "信息提示", System.Windows.Forms.MessageBoxButtons.OK,
                 System.Windows.Forms.MessageBoxIcon.Information);
             }
@@ -933,7 +942,7 @@ namespace eyeshield_3._0
                 subKey.DeleteValue("warn.exe", false);
                 System.Windows.Forms.MessageBox.Show("去除自启动程序操作成功！", "信息提示", System.Windows.Forms.MessageBoxButtons.OK,
                 System.Windows.Forms.MessageBoxIcon.Information);
-                delSubKey.Close();
+                subKey.Close();
             }
             catch
             {
@@ -966,11 +975,12 @@ namespace eyeshield_3._0
             // Same whole-second round trip as in timer_Set_Tick, so a target equal to the current
             // second gives ss == 0.
             DateTime t1 = Convert.ToDateTime(System.DateTime.Now.ToString());
-            // The text must parse as a time, otherwise Convert.ToDateTime throws FormatException,
-            // and nothing here catches it. Because only a time is given, the date is today: at
-            // 23:50, "00:10:00" gives a negative difference and is refused rather than read as
+            // A text that is no time is refused. Because only a time is given, the date is today:
+            // at 23:50, "00:10:00" gives a negative difference and is refused rather than read as
             // tomorrow.
-            DateTime t2 = Convert.ToDateTime((Convert.ToDateTime(textBox_Set.Text.Trim().ToString())));
+            DateTime t2;
+            if (!DateTime.TryParse(textBox_Set.Text.Trim(), out t2))
+            { MessageBox.Show(this, "自设时间提醒的时间，要为时:分:秒！！", "提示对话框", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             // The week arguments matter only for week-based intervals. With "s" the result is t2
             // minus t1 in whole seconds, positive while the target is still ahead.
             long ss = Microsoft.VisualBasic.DateAndTime.DateDiff("s", t1, t2, Microsoft.VisualBasic.FirstDayOfWeek.Sunday
@@ -981,8 +991,8 @@ namespace eyeshield_3._0
             // the timer nor shows a message.
             if (ss > 0)
             {
-                // timer_Set.Enabled serves as this mode's "already started" flag. Only button2 and
-                // radioButton_Set_CheckedChanged stop it.
+                // timer_Set.Enabled serves as this mode's "already started" flag. button2,
+                // radioButton_Set_CheckedChanged and the tick that starts the alarm stop it.
                 if (timer_Set.Enabled == false)
                 {
                     timer_Set.Start();
@@ -1001,20 +1011,22 @@ namespace eyeshield_3._0
             // DateDiff are whole-second values. The round trip uses the current culture in both
             // directions.
             DateTime t1 = Convert.ToDateTime(System.DateTime.Now.ToString());
-            if (textBox_Set.Text != null)
+            // textBox_Set stays editable while the reminder waits; a text that is no time is skipped.
+            DateTime t2;
+            if (textBox_Set.Text != null && DateTime.TryParse(textBox_Set.Text.Trim(), out t2))
             {
-                // textBox_Set holds only a time such as "14:05:00". Convert.ToDateTime fills in
-                // today's date, so the target is always a moment on the current day.
-                DateTime t2 = Convert.ToDateTime((Convert.ToDateTime(textBox_Set.Text.Trim().ToString())));
+                // textBox_Set holds only a time such as "14:05:00". The parse fills in today's
+                // date, so the target is always a moment on the current day.
                 long ss = Microsoft.VisualBasic.DateAndTime.DateDiff("s", t1, t2, Microsoft.VisualBasic.FirstDayOfWeek.Sunday
                     , Microsoft.VisualBasic.FirstWeekOfYear.FirstFourDays);
-                // The alarm starts only on a tick whose whole-second difference is exactly 0. Once
-                // that second has passed, ss stays negative and this handler starts nothing more.
-                // timshake and timBeep keep running until button2 or a mode switch stops them.
-                if (ss == 0)
+                // The alarm starts on the first tick at or past the target second, even one that
+                // came late, and timer_Set stops, so nothing starts it again. timshake and timBeep
+                // keep running until button2 or a mode switch stops them.
+                if (ss <= 0)
                 {
                     timshake.Start();
                     timBeep.Start();
+                    timer_Set.Stop();
                 }
             }
         }

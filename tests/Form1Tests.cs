@@ -52,7 +52,8 @@ namespace warn.Tests
         {
             var form = new Form1();
             Assert.Equal(new[] { "信息提示|设置自启动程序操作成功！" }, Ui.Boxes(DialogResult.OK, form.Show));
-            Assert.Equal("warn.exe", Registry.LocalMachine.OpenSubKey(RunKey).GetValue("warn.exe"));
+            // Named after the file, the entry holds the program's full path, so Windows finds it.
+            Assert.Equal(typeof(Form1).Assembly.Location, Registry.LocalMachine.OpenSubKey(RunKey).GetValue("warn.exe"));
 
             Assert.Equal(new[] { "信息提示|去除自启动程序操作成功！" }, Ui.Boxes(DialogResult.OK, () => form.checkBox_Autorun.Checked = false));
             Assert.Null(Registry.LocalMachine.OpenSubKey(RunKey).GetValue("warn.exe"));
@@ -99,6 +100,10 @@ namespace warn.Tests
         public void PeriodicReminderStartsItsTimerFromThePeriodAndTheAlarmsWhenItTicks()
         {
             Form1 form = Ui.Start();
+            // A period that is no number, such as hours and minutes, is refused and starts nothing.
+            Ui.Get<Control>(form, "textBox_Timing").Text = "周期：1:30小时";
+            Assert.Equal(new[] { "提示对话框|定时提醒的周期，要为大于0的小时数！！" }, Ui.Boxes(DialogResult.OK, () => Ui.Call(form, "button_Timing_Click")));
+            Assert.False(Running(form, "timer_Timing"));
             Numbers(form, 0, 0, 10);
             Assert.Equal("周期：0.003小时", Text(form, "textBox_Timing"));
             Assert.Equal(new[] { "提示对话框|定时提醒已启动，0.003小时后，即开始提醒" }, Ui.Boxes(DialogResult.OK, () => Ui.Call(form, "button_Timing_Click")));
@@ -147,6 +152,9 @@ namespace warn.Tests
             Ui.Get<Control>(form, "textBox_Set").Text = "00:00:00";
             Assert.Equal(new[] { "提示对话框|自设时间提醒的时间，要晚于现在时间！！" }, Ui.Boxes(DialogResult.OK, () => Ui.Call(form, "button_Set_Click")));
             Assert.False(Running(form, "timer_Set"));
+            Ui.Get<Control>(form, "textBox_Set").Text = "abc";
+            Assert.Equal(new[] { "提示对话框|自设时间提醒的时间，要为时:分:秒！！" }, Ui.Boxes(DialogResult.OK, () => Ui.Call(form, "button_Set_Click")));
+            Assert.False(Running(form, "timer_Set"));
 
             Ui.Get<Control>(form, "textBox_Set").Text = "23:59:59";
             Assert.Equal(new[] { "提示对话框|自设时间提醒已启动，到23:59:59 即开始提醒" }, Ui.Boxes(DialogResult.OK, () => Ui.Call(form, "button_Set_Click")));
@@ -155,11 +163,23 @@ namespace warn.Tests
 
             Ui.Call(form, "timer_Set_Tick");
             Assert.False(Running(form, "timshake"));
+            // The box stays editable while the reminder waits; a tick skips a text that is no time.
+            Ui.Get<Control>(form, "textBox_Set").Text = "abc";
+            Ui.Call(form, "timer_Set_Tick");
+            Assert.False(Running(form, "timshake"));
             while (DateTime.Now.Millisecond > 500) { }
             Ui.Get<Control>(form, "textBox_Set").Text = DateTime.Now.ToString("HH:mm:ss");
             Ui.Call(form, "timer_Set_Tick");
             Assert.True(Running(form, "timshake"));
             Assert.True(Running(form, "timBeep"));
+
+            // A tick that comes after the target second still starts the alarms, and only once.
+            Ui.Call(form, "button2_Click");
+            Ui.Get<Timer>(form, "timer_Set").Start();
+            Ui.Get<Control>(form, "textBox_Set").Text = DateTime.Now.AddSeconds(-2).ToString("HH:mm:ss");
+            Ui.Call(form, "timer_Set_Tick");
+            Assert.True(Running(form, "timshake"));
+            Assert.False(Running(form, "timer_Set"));
             form.Close();
         }
 
