@@ -11,8 +11,8 @@ namespace eyeshield_3._0
         /// Last values read from the three numeric controls: hour, minute and second.
         /// </summary>
         public int intHour;
-        public int intMouit;
-        public int intSecon;
+        public int intMinute;
+        public int intSecond;
         /// <summary>
         /// Mode flags kept opposite by the two radio handlers: set for a fixed clock time, timing
         /// for a repeating period.
@@ -25,8 +25,8 @@ namespace eyeshield_3._0
         /// numeric handlers declare locals with the same names, so they never write these fields.
         /// </summary>
         public string strHour = "";
-        public string strMouit = "";
-        public string strSecon = "";
+        public string strMinute = "";
+        public string strSecond = "";
         private string ybjcUrl = string.Format("http://blog.example/1349420317", "");
         private string SMUrl = string.Format("http://blog.example/1349410948", "");
         /// <summary>
@@ -65,19 +65,19 @@ namespace eyeshield_3._0
             set = false;
             timing = true;
             strHour = System.DateTime.Now.TimeOfDay.Hours.ToString();
-            strMouit = System.DateTime.Now.TimeOfDay.Minutes.ToString();
-            strSecon = System.DateTime.Now.TimeOfDay.Seconds.ToString();
+            strMinute = System.DateTime.Now.TimeOfDay.Minutes.ToString();
+            strSecond = System.DateTime.Now.TimeOfDay.Seconds.ToString();
             // Parts below 10 get a leading zero, e.g. 7 becomes "07", so the text keeps the
             // HH:MM:SS shape.
             if (!(Convert.ToInt32(strHour) >= 10)) { strHour = "0" + strHour; }
-            if (!(Convert.ToInt32(strMouit) >= 10)) { strMouit = "0" + strMouit; }
-            if (!(Convert.ToInt32(strSecon) >= 10)) { strSecon = "0" + strSecon; }
-            textBox_Set.Text = strHour + ":"+ strMouit + ":" + strSecon;
+            if (!(Convert.ToInt32(strMinute) >= 10)) { strMinute = "0" + strMinute; }
+            if (!(Convert.ToInt32(strSecond) >= 10)) { strSecond = "0" + strSecond; }
+            textBox_Set.Text = strHour + ":"+ strMinute + ":" + strSecond;
             // Each change raises the numeric handlers while timing is true, so the period text
             // follows along. The three lines after this reset the period to 1:00:00.
             numericUpDown3.Value = Convert.ToInt32(strHour);
-            numericUpDown2.Value = Convert.ToInt32(strMouit);
-            numericUpDown1.Value = Convert.ToInt32(strSecon);
+            numericUpDown2.Value = Convert.ToInt32(strMinute);
+            numericUpDown1.Value = Convert.ToInt32(strSecond);
             numericUpDown3.Value = 1;
             numericUpDown2.Value = 0;
             numericUpDown1.Value = 0;
@@ -100,38 +100,38 @@ namespace eyeshield_3._0
                 {
                     numericUpDown1.Value = 0;
                     numericUpDown2.Value = Convert.ToInt32(numericUpDown2.Value) + 1;
-                    // intHour, intMouit and intSecon are fields. Each handler refreshes only its
+                    // intHour, intMinute and intSecond are fields. Each handler refreshes only its
                     // own unit and reads the other two as last stored. A control whose value does
                     // not actually change raises no ValueChanged, so its field keeps the old
                     // value.
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
-                    intSecon = Convert.ToInt32(numericUpDown1.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
+                    intSecond = Convert.ToInt32(numericUpDown1.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     // In set mode the parts carry colons, giving "HH:MM:SS", because
                     // button_Set_Click and timer_Set_Tick parse this text back as a time.
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
                 else
                 {
-                    intSecon = Convert.ToInt32(numericUpDown1.Value);
+                    intSecond = Convert.ToInt32(numericUpDown1.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
             }
             if (timing == true)
@@ -140,45 +140,45 @@ namespace eyeshield_3._0
                 {
                     numericUpDown1.Value = 0;
                     numericUpDown2.Value = Convert.ToInt32(numericUpDown2.Value) + 1;
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
-                    intSecon = Convert.ToInt32(numericUpDown1.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
+                    intSecond = Convert.ToInt32(numericUpDown1.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     // In timing mode the parts have no colons because they are parsed as numbers;
                     // the leading zero does not change the value.
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     // Period in hours = H + M/60 + S/3600, shown with three decimals. 1:30:00
                     // gives "1.500". 0:00:10 gives 10/3600 = 0.00278, shown as "0.003", which
                     // button_Timing_Click turns into 10,800 ms rather than 10,000.
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
                 else
                 {
-                    intSecon = Convert.ToInt32(numericUpDown1.Value);
+                    intSecond = Convert.ToInt32(numericUpDown1.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
@@ -195,32 +195,32 @@ namespace eyeshield_3._0
                 {
                     numericUpDown2.Value = 0;
                     numericUpDown3.Value = Convert.ToInt32(numericUpDown3.Value) + 1;
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
                 else
                 {
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
             }
             if (timing == true)
@@ -229,40 +229,40 @@ namespace eyeshield_3._0
                 {
                     numericUpDown2.Value = 0;
                     numericUpDown3.Value = Convert.ToInt32(numericUpDown3.Value) + 1;
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
                 else
                 {
-                    intMouit = Convert.ToInt32(numericUpDown2.Value);
+                    intMinute = Convert.ToInt32(numericUpDown2.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
@@ -278,29 +278,29 @@ namespace eyeshield_3._0
                     numericUpDown3.Value = 0;
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
                 else
                 {
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString() + ":"; }
                     else { strHour = intHour.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString() + ":"; }
-                    else { strMouit = intMouit.ToString() + ":"; }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
-                    this.textBox_Set.Text = strHour + strMouit + strSecon;
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString() + ":"; }
+                    else { strMinute = intMinute.ToString() + ":"; }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
+                    this.textBox_Set.Text = strHour + strMinute + strSecond;
                 }
             }
             if (timing == true)
@@ -310,18 +310,18 @@ namespace eyeshield_3._0
                     numericUpDown3.Value = 0;
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
@@ -329,18 +329,18 @@ namespace eyeshield_3._0
                 {
                     intHour = Convert.ToInt32(numericUpDown3.Value);
                     string strHour;
-                    string strMouit;
-                    string strSecon;
+                    string strMinute;
+                    string strSecond;
                     if (!(Convert.ToInt32(intHour) >= 10)) { strHour = "0" + intHour.ToString(); }
                     else { strHour = intHour.ToString(); }
-                    if (!(Convert.ToInt32(intMouit) >= 10)) { strMouit = "0" + intMouit.ToString(); }
-                    else { strMouit = intMouit.ToString(); }
-                    if (!(Convert.ToInt32(intSecon) >= 10)) { strSecon = "0" + intSecon.ToString(); }
-                    else { strSecon = intSecon.ToString(); }
+                    if (!(Convert.ToInt32(intMinute) >= 10)) { strMinute = "0" + intMinute.ToString(); }
+                    else { strMinute = intMinute.ToString(); }
+                    if (!(Convert.ToInt32(intSecond) >= 10)) { strSecond = "0" + intSecond.ToString(); }
+                    else { strSecond = intSecond.ToString(); }
                     double fltHour = Convert.ToSingle(strHour);
-                    double fltMouit = Convert.ToSingle(strMouit);
-                    double fltSecon = Convert.ToSingle(strSecon);
-                    double dblHour = fltHour + (fltMouit / 60) + (fltSecon / 3600);
+                    double fltMinute = Convert.ToSingle(strMinute);
+                    double fltSecond = Convert.ToSingle(strSecond);
+                    double dblHour = fltHour + (fltMinute / 60) + (fltSecond / 3600);
                     string strs = dblHour.ToString("F3");
                     this.textBox_Timing.Text = "周期：" + strs + "小时";
                 }
@@ -788,12 +788,12 @@ namespace eyeshield_3._0
         private void timer1_Tick(object sender, EventArgs e)
         {
             string strTimeHour = DateTime.Now.TimeOfDay.Hours.ToString();
-            string strTimeMouit = DateTime.Now.TimeOfDay.Minutes.ToString();
-            string strTimeSecon = DateTime.Now.TimeOfDay.Seconds.ToString();
+            string strTimeMinute = DateTime.Now.TimeOfDay.Minutes.ToString();
+            string strTimeSecond = DateTime.Now.TimeOfDay.Seconds.ToString();
             if (!(Convert.ToInt32(strTimeHour) >= 10)) { strTimeHour = "0" + strTimeHour; }
-            if (!(Convert.ToInt32(strTimeMouit) >= 10)) { strTimeMouit = "0" + strTimeMouit; }
-            if (!(Convert.ToInt32(strTimeSecon) >= 10)) { strTimeSecon = "0" + strTimeSecon; }
-            this.groupBox3.Text = "当前时间:" + strTimeHour + ":" + strTimeMouit+":" + strTimeSecon;
+            if (!(Convert.ToInt32(strTimeMinute) >= 10)) { strTimeMinute = "0" + strTimeMinute; }
+            if (!(Convert.ToInt32(strTimeSecond) >= 10)) { strTimeSecond = "0" + strTimeSecond; }
+            this.groupBox3.Text = "当前时间:" + strTimeHour + ":" + strTimeMinute+":" + strTimeSecond;
         }
         private void timer_Timing_Tick(object sender, EventArgs e)
         {
@@ -870,16 +870,16 @@ namespace eyeshield_3._0
             set = true;
             timing = false;
             strHour = System.DateTime.Now.TimeOfDay.Hours.ToString();
-            strMouit = System.DateTime.Now.TimeOfDay.Minutes.ToString();
-            strSecon = System.DateTime.Now.TimeOfDay.Seconds.ToString();
+            strMinute = System.DateTime.Now.TimeOfDay.Minutes.ToString();
+            strSecond = System.DateTime.Now.TimeOfDay.Seconds.ToString();
             if (!(Convert.ToInt32(strHour) >= 10)) { strHour = "0" + strHour; }
-            if (!(Convert.ToInt32(strMouit) >= 10)) { strMouit = "0" + strMouit; }
-            if (!(Convert.ToInt32(strSecon) >= 10)) { strSecon = "0" + strSecon; }
+            if (!(Convert.ToInt32(strMinute) >= 10)) { strMinute = "0" + strMinute; }
+            if (!(Convert.ToInt32(strSecond) >= 10)) { strSecond = "0" + strSecond; }
             // Hours 0 to 23 and minutes and seconds 0 to 59 all stay below the roll-over values,
             // so these assignments never take the roll-over branches.
             numericUpDown3.Value = Convert.ToInt32(strHour);
-            numericUpDown2.Value = Convert.ToInt32(strMouit);
-            numericUpDown1.Value = Convert.ToInt32(strSecon);
+            numericUpDown2.Value = Convert.ToInt32(strMinute);
+            numericUpDown1.Value = Convert.ToInt32(strSecond);
             timshake.Stop();
             timBeep.Stop();
         }
