@@ -934,9 +934,9 @@ namespace eyeshield_3._0
         {
             try
             {
-                RegistryKey delSubKey = Microsoft.Win32.Registry.LocalMachine;
+                RegistryKey localMachine = Microsoft.Win32.Registry.LocalMachine;
                 // CreateSubKey opens the existing key for writing, or creates it when missing.
-                RegistryKey subKey = delSubKey.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
+                RegistryKey subKey = localMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
                 // The value name must match the exeName written by AutoRun. Passing false makes a
                 // missing value a no-op instead of an exception.
                 subKey.DeleteValue("warn.exe", false);
