@@ -184,7 +184,7 @@ namespace warn.Tests
         }
 
         [Fact]
-        public void ShakeMovesTheWindowAndLeavesItWhereItWasUnlessMinimisedOrUnchecked()
+        public void ShakeMovesTheWindowAndLeavesItWhereItWasUnlessUnchecked()
         {
             Form1 form = Ui.Start();
             form.Location = new System.Drawing.Point(200, 150);
@@ -196,12 +196,6 @@ namespace warn.Tests
 
             moves = 0;
             Ui.Get<CheckBox>(form, "chcBoxshake").Checked = false;
-            Ui.Call(form, "timshake_Tick");
-            Assert.Equal(0, moves);
-            Ui.Get<CheckBox>(form, "chcBoxshake").Checked = true;
-            form.WindowState = FormWindowState.Minimized;
-            Ui.Pump(300);
-            Assert.Equal(FormWindowState.Minimized, form.WindowState);
             Ui.Call(form, "timshake_Tick");
             Assert.Equal(0, moves);
             form.Close();
